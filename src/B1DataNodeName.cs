@@ -255,7 +255,7 @@ public static class B1DataNodeName
     public const string AN_ConquestModeTable_SubRewardItemTableIdList                   = "SubRewardItemTableIdList";
     public const string AN_ConquestModeTable_DropBoxGoldBase                            = "DropBoxGoldBase";
     public const string AN_ConquestModeTable_DropBoxGoldPerMonsterLevel                 = "DropBoxGoldPerMonsterLevel";
-    public const string AN_ConquestModeTable_DropGoldBoxCount                           = "DropGoldBoxCount ";
+    public const string AN_ConquestModeTable_DropGoldBoxCount                           = "DropGoldBoxCount";
     public const string AN_ConquestModeTable_StageTotalDropGold                         = "StageTotalDropGold";
     public const string AN_ConquestModeTable_HPPotionRewardItemTableId                  = "HPPotionRewardItemTableId";
     public const string AN_ConquestModeTable_GoldRewardItemTableId                      = "GoldRewardItemTableId";
@@ -915,7 +915,7 @@ public static class B1DataNodeName
     public const string AN_GachaTable_Reward0ItemCountList		= "Reward0ItemCountList";
     public const string AN_GachaTable_Reward1ItemTableIdList 	= "Reward1ItemTableIdList";
     public const string AN_GachaTable_Reward1ItemRatioList		= "Reward1ItemRatioList";
-    public const string AN_GachaTable_Reward1ItemCountList		= "Reward2ItemCountList";
+    public const string AN_GachaTable_Reward1ItemCountList		= "Reward1ItemCountList";
     public const string AN_GachaTable_Reward2ItemTableIdList  	= "Reward2ItemTableIdList";
     public const string AN_GachaTable_Reward2ItemRatioList		= "Reward2ItemRatioList";
     public const string AN_GachaTable_Reward2ItemCountList		= "Reward2ItemCountList";
